@@ -1,0 +1,56 @@
+using UnityEngine;
+
+public class Arqueiro : MonoBehaviour {
+    public GameObject animacao;
+    Animator meuAnimator;
+    /// <summary>
+    /// Static and never reset here, so a second run keeps the earlier count.
+    /// </summary>
+    static int contador = 0;
+    bool perdeu;
+
+    // Use this for initialization
+    void Start () {
+
+        meuAnimator = animacao.GetComponent<Animator>();
+        if (!perdeu)
+        {
+            Invoke("perdeufeio", 7f);
+        }
+
+    }
+	
+	public void confereOrdem(int vai)
+    {
+        contador++;
+        Debug.Log(contador);
+        Debug.Log(perdeu);
+
+        if (contador == 25)
+        {
+            meuAnimator.SetTrigger("goFlash");
+            // Passes 8 seconds after the 25th tap; the timeout at 7 seconds does not fail, since
+            // the count has reached 25.
+            Invoke("vitoria", 8f);
+            perdeu = true;
+            Debug.Log(perdeu);
+        }
+	
+	}
+
+    void vitoria()
+    {
+        GameQuizManager.instance.GoSuccess();
+
+    }
+    void perdeufeio()
+    {
+        if (contador < 25)
+        {
+            GameQuizManager.instance.GoFail();
+        }
+      
+    }
+
+   
+}

@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class ClickPlay : MonoBehaviour {
+
+    public float tempoParaVoltarBt;
+    public GameObject meuBotao;
+
+    /// <summary>
+    /// Hides the button, then brings it back after tempoParaVoltarBt seconds, which blocks repeat
+    /// presses.
+    /// </summary>
+    public void Press()
+    {
+        meuBotao.SetActive(false);
+
+        //faz o botao voltar
+        Invoke("desabilitaBotao", tempoParaVoltarBt);
+    }
+
+    void desabilitaBotao()
+    {
+        meuBotao.SetActive(true);
+    }
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class InterativaLabirinto : MonoBehaviour
+{
+
+    /// <summary>
+    /// Any contact other than an Obstaculo tag passes.
+    /// </summary>
+    void OnTriggerEnter2D(Collider2D col)
+    {
+        if (col.GetComponent<PolygonCollider2D>().tag == "Obstaculo")
+        {
+            GameQuizManager.instance.GoFail();
+
+        }
+        else
+        {
+            GameQuizManager.instance.GoSuccess();
+        }
+    }
+}

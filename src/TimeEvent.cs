@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class TimeEvent : MonoBehaviour {
+
+	// Use this for initialization
+	void Start () {
+
+        // Surviving 10 seconds passes.
+        Invoke("funcaoAexecutar", 10);
+
+	}
+
+    void funcaoAexecutar()
+    {
+        GameQuizManager.instance.GoSuccess();
+    }
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class ciclopscript : MonoBehaviour {
+	/// <summary>
+	/// Keeps the last zone touched: "miss" makes it false and "right" makes it true.
+	/// </summary>
+	public bool isright ;
+	void OnTriggerEnter2D(Collider2D col)
+	{
+		if (col.GetComponent<BoxCollider2D>().tag == "miss")
+		{
+            isright = false;
+
+        }
+		else if (col.GetComponent<BoxCollider2D>().name == "right")
+		{
+            isright = true;
+
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using UnityEngine;
+
+public class gokucell : MonoBehaviour {
+    public GameObject animacao;
+    Animator meuAnimator;
+    /// <summary>
+    /// Static and cleared only on loss, so taps can carry over between runs of this challenge.
+    /// </summary>
+    static int contador = 0;
+    bool perdeu;
+
+    // Use this for initialization
+    void Start () {
+
+        meuAnimator = animacao.GetComponent<Animator>();
+        // perdeu is always false at Start, so the 7 second timeout is always queued.
+        if (!perdeu)
+        {
+            Invoke("perdeufeio", 7f);
+        }
+    }
+	
+	public void confereOrdem(int vai)
+    {
+        contador++;
+        Debug.Log(contador);
+        Debug.Log(perdeu);
+
+        // Exactly the 25th tap wins. Later taps go past 25 and never trigger again.
+        if (contador == 25)
+        {
+            meuAnimator.SetTrigger("ganhou");
+            Invoke("vitoria", 1.5f);
+            perdeu = true;
+            Debug.Log(perdeu);
+        }
+	
+	}
+
+    void vitoria()
+    {
+        GameQuizManager.instance.GoSuccess();
+
+    }
+    void perdeufeio()
+    {
+        // Fewer than 25 taps by the timeout plays "perdeu" and fails after 1.5 seconds.
+        if (contador < 25)
+        {
+            meuAnimator.SetTrigger("perdeu");
+            Invoke("cell", 1.5f);
+            contador = 0;
+        }
+      
+    }
+
+    void cell()
+    {
+        
+            GameQuizManager.instance.GoFail();
+        
+    }
+}
