@@ -36,6 +36,9 @@ public abstract class QuizTest
         return gameObject;
     }
 
+    protected static Component Add(GameObject gameObject, Type script) =>
+        (Component)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(script).Invoke(gameObject, null);
+
     /// <summary>The first frame shows the question; the second starts it.</summary>
     protected static void Play()
     {
@@ -50,6 +53,14 @@ public abstract class QuizTest
 
     protected bool Passed => next.activeSelf;
     protected static bool Failed => SceneManager.GetActiveScene().name == "Fail";
+
+    /// <summary>After a frame: "pass", "fail" or "none".</summary>
+    protected void Outcome(string expected)
+    {
+        Engine.Frame(0);
+        Assert.Equal(expected == "pass", Passed);
+        Assert.Equal(expected == "fail", Failed);
+    }
 
     /// <summary>Both get OnTriggerEnter2D with the other's collider, as the host sends it.</summary>
     protected static void Meet(GameObject a, GameObject b)
