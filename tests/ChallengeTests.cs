@@ -471,7 +471,9 @@ public class ChallengeTests : QuizTest
             Assert.Equal(tapped, opened.triggers.Contains("salvou") && person.triggers.Contains("parado"));
             Wait(1.9);
             Outcome("none");
-            Wait(6.1);
+            Wait(0.1);
+            Outcome(tapped ? "pass" : "none");
+            Wait(6);
             Outcome(tapped ? "pass" : "fail");
         }
     }
