@@ -24,7 +24,7 @@ namespace UnityEngine
         public override int GetHashCode() => base.GetHashCode();
 
         /// <summary>Takes effect at the end of the frame.</summary>
-        public static void Destroy(Object obj) => Engine.destroying.Add(obj);
+        public static void Destroy(Object obj) => Engine.destroying.Add((GameObject)obj);
 
         public static void DontDestroyOnLoad(Object target) => ((GameObject)target).kept = true;
     }
@@ -79,7 +79,7 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
         public Transform transform => gameObject.transform;
         public override string name { get => gameObject.name; set => gameObject.name = value; }
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
+        public string tag => gameObject.tag;
         public T GetComponent<T>() => gameObject.GetComponent<T>();
     }
 
@@ -208,7 +208,7 @@ namespace UnityEngine
     public static class Engine
     {
         internal static readonly List<GameObject> objects = new List<GameObject>();
-        internal static readonly List<Object> destroying = new List<Object>();
+        internal static readonly List<GameObject> destroying = new List<GameObject>();
         internal static readonly List<(MonoBehaviour behaviour, string method, double due)> invokes = new List<(MonoBehaviour, string, double)>();
         static readonly List<(MonoBehaviour behaviour, IEnumerator routine, double due)> coroutines = new List<(MonoBehaviour, IEnumerator, double)>();
         static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
@@ -290,29 +290,17 @@ namespace UnityEngine
                 if (child.gameObject.activeSelf) Activate(child.gameObject, active);
         }
 
-        static void Kill(Object obj)
+        static void Kill(GameObject gameObject)
         {
-            if (obj.destroyed) return;
-            if (obj is Component component)
-            {
-                component.gameObject.components.Remove(component);
-                Forget(component);
-                return;
-            }
-            var gameObject = (GameObject)obj;
+            if (gameObject.destroyed) return;
             if (gameObject.activeInHierarchy) Activate(gameObject, false);
             foreach (var child in gameObject.transform.children.ToList()) Kill(child.gameObject);
             gameObject.transform.SetParent(null);
-            gameObject.components.ForEach(Forget);
+            foreach (var component in gameObject.components) component.destroyed = true;
             gameObject.destroyed = gameObject.transform.destroyed = true;
+            invokes.RemoveAll(i => i.behaviour.destroyed);
+            coroutines.RemoveAll(c => c.behaviour.destroyed);
             objects.Remove(gameObject);
-        }
-
-        static void Forget(Component component)
-        {
-            component.destroyed = true;
-            invokes.RemoveAll(i => ReferenceEquals(i.behaviour, component));
-            coroutines.RemoveAll(c => ReferenceEquals(c.behaviour, component));
         }
 
         internal static void Step(MonoBehaviour behaviour, IEnumerator routine)
