@@ -4,7 +4,7 @@ public class Arqueiro : MonoBehaviour {
     public GameObject animacao;
     Animator meuAnimator;
     /// <summary>
-    /// Static and never reset here, so a second run keeps the earlier count.
+    /// Static, so each run resets it at Start.
     /// </summary>
     static int contador = 0;
     bool perdeu;
@@ -12,6 +12,7 @@ public class Arqueiro : MonoBehaviour {
     // Use this for initialization
     void Start () {
 
+        contador = 0;
         meuAnimator = animacao.GetComponent<Animator>();
         if (!perdeu)
         {

@@ -28,6 +28,7 @@ public class GameQuizManager : MonoBehaviour {
             // A duplicate manager from a reloaded scene removes itself so the first instance and
             // its index remain.
             Destroy(gameObject);
+            return;
         }
 
 

@@ -3,8 +3,7 @@ using UnityEngine;
 public class InterativaEsferas : MonoBehaviour {
 
     /// <summary>
-    /// Never reset, so a second run of this challenge within the same session starts from the old
-    /// count.
+    /// Reset when the seventh sphere passes, so a second run of this challenge counts afresh.
     /// </summary>
     static int contador = 0;
 
@@ -18,6 +17,7 @@ public class InterativaEsferas : MonoBehaviour {
         // Seven hidden spheres pass.
         if (contador == 7)
         {
+            contador = 0;
             GameQuizManager.instance.GoSuccess();
         }
     }

@@ -34,6 +34,7 @@ public class flash : MonoBehaviour {
 	}
 
 	void vitoria () {
+		CancelInvoke ("perdeufeio");
 		GameQuizManager.instance.GoSuccess ();
 		contador = 0;
 	}

@@ -12,6 +12,7 @@ public class gohanpoder : MonoBehaviour {
     {
         if (col.GetComponent<PolygonCollider2D>().tag == "naves")
         {
+            CancelInvoke("tempovitoria");
             GameQuizManager.instance.GoFail();
         }
     }

@@ -4,7 +4,7 @@ public class gokucell : MonoBehaviour {
     public GameObject animacao;
     Animator meuAnimator;
     /// <summary>
-    /// Static and cleared only on loss, so taps can carry over between runs of this challenge.
+    /// Static, so each run resets it at Start; a loss clears it too.
     /// </summary>
     static int contador = 0;
     bool perdeu;
@@ -12,6 +12,7 @@ public class gokucell : MonoBehaviour {
     // Use this for initialization
     void Start () {
 
+        contador = 0;
         meuAnimator = animacao.GetComponent<Animator>();
         // perdeu is always false at Start, so the 7 second timeout is always queued.
         if (!perdeu)

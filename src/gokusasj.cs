@@ -9,6 +9,7 @@ public class gokusasj : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
+		contador = 0;
 		meuAnimator = animacao.GetComponent<Animator> ();
 		if (!perdeu) {
 			Invoke ("perdeufeio", 7);

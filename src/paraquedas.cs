@@ -9,7 +9,7 @@ public class paraquedas : MonoBehaviour {
 	void Start () {
 		meuAnimator1 = animacao1.GetComponent<Animator>();
 		meuAnimator = animacao.GetComponent<Animator>();
-        // Fails after 8 seconds unless a click destroys this object first.
+        // Fails after 8 seconds unless a click comes first.
         Invoke("gofail", 8f);
 	}
 
@@ -17,8 +17,8 @@ public class paraquedas : MonoBehaviour {
 			Debug.Log("kk");
 			meuAnimator.SetTrigger ("salvou");
 			meuAnimator1.SetTrigger ("parado");
-        // Success follows 2 seconds after the click. The pending fail is still queued until
-        // gosuccess destroys the object.
+        // Success follows 2 seconds after the click, which cancels the pending fail.
+        CancelInvoke("gofail");
         Invoke("gosuccess", 2f);
 
 

@@ -11,6 +11,7 @@ public class questao40 : MonoBehaviour {
 
 	void OnTriggerEnter2D(Collider2D col) {
 		if (col.GetComponent<PolygonCollider2D> ().tag == "naves") {
+			CancelInvoke ("tempovitoria");
 			GameQuizManager.instance.GoFail ();
 		}
 	}

@@ -118,6 +118,10 @@ namespace UnityEngine
                 Engine.invokes.Add((this, methodName, Engine.time + time));
         }
 
+        /// <summary>Drops this component's pending calls of the method.</summary>
+        public void CancelInvoke(string methodName) =>
+            Engine.invokes.RemoveAll(call => call.behaviour == this && call.method == methodName);
+
         /// <summary>Runs to the first yield now, then resumes once a frame.</summary>
         public void StartCoroutine(IEnumerator routine) => Engine.Step(this, routine);
     }

@@ -54,14 +54,20 @@ public class ChallengeTests : QuizTest
             Wait(failAfter);
             Assert.True(Failed);
         }
-        var winner = Setup();
-        for (int tap = 0; tap < 25; tap++) question.SendMessage("confereOrdem", 1);
-        Assert.Equal(won, winner.triggers.Single());
-        Assert.Equal(script == typeof(flash), !question.activeSelf);
-        Wait(passAfter - 0.1);
-        Assert.False(Passed);
-        Wait(0.1);
-        Assert.True(Passed && !Failed);
+        // A second win starts its count afresh; a pass is not failed at 7 s.
+        for (int run = 0; run < 2; run++)
+        {
+            var winner = Setup();
+            for (int tap = 0; tap < 25; tap++) question.SendMessage("confereOrdem", 1);
+            Assert.Equal(won, winner.triggers.Single());
+            Assert.Equal(script == typeof(flash), !question.activeSelf);
+            Wait(passAfter - 0.1);
+            Assert.False(Passed);
+            Wait(0.1);
+            Assert.True(Passed && !Failed);
+            Wait(7);
+            Assert.False(Failed);
+        }
     }
 
     [Fact]
@@ -109,6 +115,7 @@ public class ChallengeTests : QuizTest
         Outcome(outcome);
         Wait(25);
         Assert.Equal(outcome == "fail", Failed);
+        Assert.Equal(outcome == "pass", Passed);
     }
 
     [Fact]
@@ -202,12 +209,17 @@ public class ChallengeTests : QuizTest
     [Fact]
     public void SeventhHiddenSpherePasses()
     {
-        var spheres = Enumerable.Range(0, 7).Select(i => Add("Esfera" + i, question).AddComponent<InterativaEsferas>()).ToArray();
-        Play();
-        foreach (var sphere in spheres.Skip(1)) sphere.Contaedeleta();
-        Assert.False(Passed);
-        spheres[0].Contaedeleta();
-        Assert.True(Passed && spheres.All(s => !s.gameObject.activeSelf));
+        // The second play counts afresh.
+        for (int run = 0; run < 2; run++)
+        {
+            Build();
+            var spheres = Enumerable.Range(0, 7).Select(i => Add("Esfera" + i, question).AddComponent<InterativaEsferas>()).ToArray();
+            Play();
+            foreach (var sphere in spheres.Skip(1)) sphere.Contaedeleta();
+            Assert.False(Passed);
+            spheres[0].Contaedeleta();
+            Assert.True(Passed && spheres.All(s => !s.gameObject.activeSelf));
+        }
     }
 
     [Fact]
@@ -366,17 +378,21 @@ public class ChallengeTests : QuizTest
     }
 
     [Fact]
-    public void KryptoniteFirstPressPassesThreeSecondsLaterAndSixSecondsFail()
+    public void KryptonitePressBeforeThreeSecondsPassesAndALaterOneFailsAtSix()
     {
-        var kripto = question.AddComponent<Kriptosuperman>();
-        Play();
-        kripto.confereOrdem(1);
-        Wait(2.9);
-        Outcome("none");
-        Wait(0.1);
-        Assert.True(Passed);
-        Wait(3);
-        Assert.True(Failed);
+        // Each play counts its presses afresh, and the first outcome stays.
+        foreach (double pressAt in new[] { 1, 4, 1 })
+        {
+            Build();
+            var kripto = question.AddComponent<Kriptosuperman>();
+            Play();
+            Wait(pressAt);
+            kripto.confereOrdem(1);
+            Wait(2.9);
+            Assert.False(Passed);
+            Wait(3.1);
+            Outcome(pressAt < 3 ? "pass" : "fail");
+        }
     }
 
     [Fact]
@@ -458,15 +474,17 @@ public class ChallengeTests : QuizTest
     [Fact]
     public void ParachuteTappedInTimePassesAndUntappedFailsAtEightSeconds()
     {
-        foreach (bool tapped in new[] { true, false })
+        // A tap at 7 s still passes at 9 s; 0 is no tap.
+        foreach (double tapAt in new[] { 1, 7, 0 })
         {
+            bool tapped = tapAt > 0;
             Build();
             var chute = question.AddComponent<paraquedas>();
             chute.animacao = Add("Paraquedas", question);
             chute.animacao1 = Add("Pessoa", question);
             var (opened, person) = (chute.animacao.AddComponent<Animator>(), chute.animacao1.AddComponent<Animator>());
             Play();
-            Wait(1);
+            Wait(tapped ? tapAt : 1);
             if (tapped) question.SendMessage("OnMouseDown");
             Assert.Equal(tapped, opened.triggers.Contains("salvou") && person.triggers.Contains("parado"));
             Wait(1.9);

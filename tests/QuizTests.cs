@@ -25,11 +25,12 @@ public class QuizTests : QuizTest
     public void FailingKeepsTheManagerAndItsPlaceThroughAReload()
     {
         GameQuizManager second = null;
+        GameObject secondBoard = null;
         Engine.AddScene("Quiz", () =>
         {
             second = new GameObject("GameQuizManager").AddComponent<GameQuizManager>();
-            second.questionBoard = Add("Board");
-            Add("Question", second.questionBoard, false);
+            second.questionBoard = secondBoard = Add("Board");
+            Add("Question", secondBoard, false);
         });
         var buttons = Add("Buttons").AddComponent<basebehaviour>();
         Play();
@@ -47,6 +48,11 @@ public class QuizTests : QuizTest
         Assert.Same(manager, GameQuizManager.instance);
         manager.GoSuccess();
         Assert.True(Passed);
+
+        // The duplicate's board goes with its scene.
+        manager.GoFail();
+        Engine.Frame(0);
+        Assert.True(secondBoard == null && board != null);
     }
 
     [Fact]
