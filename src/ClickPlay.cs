@@ -14,10 +14,10 @@ public class ClickPlay : MonoBehaviour {
         meuBotao.SetActive(false);
 
         //faz o botao voltar
-        Invoke("desabilitaBotao", tempoParaVoltarBt);
+        Invoke("habilitaBotao", tempoParaVoltarBt);
     }
 
-    void desabilitaBotao()
+    void habilitaBotao()
     {
         meuBotao.SetActive(true);
     }
