@@ -7,14 +7,14 @@ public class Arqueiro : MonoBehaviour {
     /// Static, so each run resets it at Start.
     /// </summary>
     static int contador = 0;
-    bool perdeu;
+    bool ganhou;
 
     // Use this for initialization
     void Start () {
 
         contador = 0;
         meuAnimator = animacao.GetComponent<Animator>();
-        if (!perdeu)
+        if (!ganhou)
         {
             Invoke("perdeufeio", 7f);
         }
@@ -25,7 +25,7 @@ public class Arqueiro : MonoBehaviour {
     {
         contador++;
         Debug.Log(contador);
-        Debug.Log(perdeu);
+        Debug.Log(ganhou);
 
         if (contador == 25)
         {
@@ -33,8 +33,8 @@ public class Arqueiro : MonoBehaviour {
             // Passes 8 seconds after the 25th tap; the timeout at 7 seconds does not fail, since
             // the count has reached 25.
             Invoke("vitoria", 8f);
-            perdeu = true;
-            Debug.Log(perdeu);
+            ganhou = true;
+            Debug.Log(ganhou);
         }
 	
 	}

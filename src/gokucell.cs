@@ -7,15 +7,15 @@ public class gokucell : MonoBehaviour {
     /// Static, so each run resets it at Start; a loss clears it too.
     /// </summary>
     static int contador = 0;
-    bool perdeu;
+    bool ganhou;
 
     // Use this for initialization
     void Start () {
 
         contador = 0;
         meuAnimator = animacao.GetComponent<Animator>();
-        // perdeu is always false at Start, so the 7 second timeout is always queued.
-        if (!perdeu)
+        // ganhou is always false at Start, so the 7 second timeout is always queued.
+        if (!ganhou)
         {
             Invoke("perdeufeio", 7f);
         }
@@ -25,15 +25,15 @@ public class gokucell : MonoBehaviour {
     {
         contador++;
         Debug.Log(contador);
-        Debug.Log(perdeu);
+        Debug.Log(ganhou);
 
         // Exactly the 25th tap wins. Later taps go past 25 and never trigger again.
         if (contador == 25)
         {
             meuAnimator.SetTrigger("ganhou");
             Invoke("vitoria", 1.5f);
-            perdeu = true;
-            Debug.Log(perdeu);
+            ganhou = true;
+            Debug.Log(ganhou);
         }
 	
 	}

@@ -5,13 +5,13 @@ public class gokusasj : MonoBehaviour {
 	static int contador = 0;
 	private Animator meuAnimator;
 	public GameObject animacao;
-	bool perdeu;
+	bool ganhou;
 
 	// Use this for initialization
 	void Start () {
 		contador = 0;
 		meuAnimator = animacao.GetComponent<Animator> ();
-		if (!perdeu) {
+		if (!ganhou) {
 			Invoke ("perdeufeio", 7);
 		}
 	}
@@ -19,13 +19,13 @@ public class gokusasj : MonoBehaviour {
 	public void confereOrdem (int vai) {
 		contador++;
 		Debug.Log (contador);
-		Debug.Log (perdeu);
+		Debug.Log (ganhou);
 		// Exactly the 25th call plays the ssj animation and schedules success 3 seconds later.
 		if (contador == 25) {
 			meuAnimator.SetTrigger ("ssj");
 			Invoke ("vitoria", 3);
-			perdeu = true;
-			Debug.Log (perdeu);
+			ganhou = true;
+			Debug.Log (ganhou);
 		}
 	}
 
