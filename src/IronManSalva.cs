@@ -7,7 +7,7 @@ public class IronManSalva : MonoBehaviour {
 	void Start() {
 		// Without touching energia within 24 seconds this reports failure; ganhou suppresses it
 		// after a win.
-		Invoke ("tempovitoria", 24);
+		Invoke ("tempoderrota", 24);
 	}
 
 	void OnTriggerEnter2D(Collider2D col) {
@@ -19,7 +19,7 @@ public class IronManSalva : MonoBehaviour {
 		}
 	}
 
-	void tempovitoria() {
+	void tempoderrota() {
 		if (ganhou == false) {
 			GameQuizManager.instance.GoFail ();
 		}

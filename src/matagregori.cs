@@ -6,7 +6,7 @@ public class matagregori : MonoBehaviour {
 
 	void Start() {
 		// Touching energia within 11.5 seconds succeeds; otherwise the timer reports failure.
-		Invoke ("tempovitoria", 11.5f);
+		Invoke ("tempoderrota", 11.5f);
 	}
 
 	void OnTriggerEnter2D(Collider2D col) {
@@ -16,7 +16,7 @@ public class matagregori : MonoBehaviour {
 		}
 	}
 
-	void tempovitoria() {
+	void tempoderrota() {
 		if (passou == false) {
 			GameQuizManager.instance.GoFail ();
 		}
