@@ -6,11 +6,11 @@ public class TimeEvent : MonoBehaviour {
 	void Start () {
 
         // Surviving 10 seconds passes.
-        Invoke("funcaoAexecutar", 10);
+        Invoke("tempovitoria", 10);
 
 	}
 
-    void funcaoAexecutar()
+    void tempovitoria()
     {
         GameQuizManager.instance.GoSuccess();
     }
