@@ -21,7 +21,7 @@ public class InterativaJutso : MonoBehaviour {
 
             if (numeroBotao == 6)
             {
-                StartCoroutine(MyMethod());
+                StartCoroutine(VitoriaAposEspera());
             }
         }
         else
@@ -51,7 +51,7 @@ public class InterativaJutso : MonoBehaviour {
     /// <summary>
     /// The one second delay lets the final frame show before the next question.
     /// </summary>
-    IEnumerator MyMethod()
+    IEnumerator VitoriaAposEspera()
     {
         Debug.Log("Before Waiting 1 seconds");
         yield return new WaitForSeconds(1);

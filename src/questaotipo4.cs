@@ -10,10 +10,10 @@ public class questaotipo4 : MonoBehaviour {
 	public void mostraProxima (GameObject imagemMostra) {
 		imagemEsconder.SetActive (false);
 		imagemMostra.SetActive (true);
-		StartCoroutine (MyMethod());
+		StartCoroutine (VitoriaAposEspera());
 	}
 
-	IEnumerator MyMethod() {
+	IEnumerator VitoriaAposEspera() {
 		yield return new WaitForSeconds (2);
 		GameQuizManager.instance.GoSuccess ();
 	}
