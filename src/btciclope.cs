@@ -12,9 +12,9 @@ public class btciclope : MonoBehaviour {
 	/// <summary>
 	/// Reads the aim result from ciclopscript; a hit plays "dispara" and passes after one second.
 	/// </summary>
-	public void shoot(GameObject pretinn){
-	      ciclopscript pretinha = pretinn.GetComponent<ciclopscript> ();
-		if (pretinha.isright)
+	public void shoot(GameObject mira){
+	      ciclopscript miraScript = mira.GetComponent<ciclopscript> ();
+		if (miraScript.isright)
 		{
 			
 			meuAnimator.SetTrigger("dispara");
