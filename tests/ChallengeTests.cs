@@ -6,7 +6,7 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Jobs 16-54: each challenge reaches its pass or fail through its own input.</summary>
+/// <summary>Each challenge reaches its pass or fail through its own input.</summary>
 public class ChallengeTests : QuizTest
 {
     [Fact]

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>Jobs 1-3: the quiz's progression, failing and the scene buttons.</summary>
+/// <summary>The quiz's progression, failing and the scene buttons.</summary>
 public class QuizTests : QuizTest
 {
     [Fact]

@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Jobs 4-15: ads, localized text, the screens and helpers.</summary>
+/// <summary>Ads, localized text, the screens and helpers.</summary>
 public class ScreenTests : QuizTest
 {
     [Fact]
